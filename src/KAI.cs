@@ -508,7 +508,7 @@ namespace Us.Core.Entity
         public int id { get; set; }
 
         /// <summary> 会话临时编号 </summary>
-        [SqlSugar.SugarColumn(IsNullable = true, ColumnDescription = "会话临时编号", Length = 50)]
+        [SqlSugar.SugarColumn(IsNullable = true, ColumnDescription = "会话临时编号", Length = 64)]
         public string sessionid { get; set; }
 
         /// <summary> 用户编号 </summary>

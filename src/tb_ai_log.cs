@@ -20,7 +20,7 @@ namespace Us.Core.Entity
         /// 会话临时编号
         ///</summary> 
         /// <returns></returns>
-        [SugarColumn(IsNullable = true, ColumnDescription="会话临时编号" , Length=50)]
+        [SugarColumn(IsNullable = true, ColumnDescription="会话临时编号" , Length=64)]
         public string sessionid { get; set; }
 
         /// <summary>

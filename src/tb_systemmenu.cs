@@ -85,7 +85,7 @@ namespace Us.Core.Entity
         /// <summary> 
         /// 建立时间
         ///</summary>
-        [SugarColumn (IsNullable = true, ColumnDescription = "建立时间", DefaultValue = "CURRENT_TIMESTAMP(4")]
+        [SugarColumn (IsNullable = true, ColumnDescription = "建立时间", DefaultValue = "CURRENT_TIMESTAMP")]
         public DateTime? createdate { get; set; }
         
         /// <summary> 
@@ -97,7 +97,7 @@ namespace Us.Core.Entity
         /// <summary> 
         /// 修改时间
         ///</summary>
-        [SugarColumn (IsNullable = true, ColumnDescription = "修改时间", DefaultValue = "CURRENT_TIMESTAMP(4")]
+        [SugarColumn (IsNullable = true, ColumnDescription = "修改时间", DefaultValue = "CURRENT_TIMESTAMP")]
         public DateTime? updatedate { get; set; }
         
         /// <summary> 

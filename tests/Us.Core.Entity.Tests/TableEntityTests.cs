@@ -31,7 +31,16 @@ namespace Us.Core.Entity.Tests
                     _ => new[] { "id" },
                 };
                 Assert.Equal(expected, keys);
+                Assert.All(table.GetProperties().Select(p => p.GetCustomAttribute<SugarColumn>()?.DefaultValue).Where(d => d != null),
+                    d => Assert.Equal(d.Count(c => c == '('), d.Count(c => c == ')')));
             }
+        }
+
+        [Fact]
+        public void Session_id_columns_hold_the_longest_documented_session_id()
+        {
+            Assert.All(new[] { typeof(tb_ai_context), typeof(tb_ai_log) },
+                table => Assert.True(table.GetProperty("sessionid").GetCustomAttribute<SugarColumn>().Length >= 64));
         }
 
         [Fact]
